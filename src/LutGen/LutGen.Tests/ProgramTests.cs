@@ -26,13 +26,13 @@ namespace ChatBot___English_Build_0._2_.Tests
             string other = Chat("hi");
             Assert.Contains("Type 'hello' To Start The App", other);
             Assert.DoesNotContain("Bored", other);
-            Assert.Contains("Hello Are You Bored?(Y OR N)(With CAPSLOCK)", Chat("hello"));
         }
 
         [Fact]
         public void NotBoredOrLowerCaseAnswerGivesTheWarning()
         {
             string printed = Chat("hello", "y");
+            Assert.Contains("Hello Are You Bored?(Y OR N)(With CAPSLOCK)", printed);
             Assert.EndsWith("Read The Warnings!!!" + Environment.NewLine, printed);
         }
 

@@ -40,7 +40,7 @@ namespace ChatBot___English_Build_0._2_.Tests
         public void FineBranchSendsToFriendsOrTalksOnToTheLastQuestion()
         {
             Assert.Contains("So Why Are You Waiting Here Go Talk With Your Friend", Chat("hello", "Y", "C", "fine", "Y"));
-            Assert.Contains(LastQuestion, Chat("hello", "Y", "C", "fine", "N", "C", "Y", "Y", "Bob"));
+            Assert.EndsWith(LastQuestion + Environment.NewLine, Chat("hello", "Y", "C", "fine", "N", "C", "Y", "Y", "Bob"));
         }
 
         [Fact]
@@ -48,14 +48,14 @@ namespace ChatBot___English_Build_0._2_.Tests
         {
             string families = Chat("hello", "Y", "C", "bad", "C", "Y", "Y", "Bob");
             int dad = families.IndexOf("My Dad Is My Developer 'QuietCoder' What Is Your Dad's Name?");
-            Assert.True(dad >= 0 && families.IndexOf(LastQuestion) > dad);
+            Assert.True(dad >= 0 && families.IndexOf(LastQuestion) > dad && families.EndsWith(LastQuestion + Environment.NewLine));
             Assert.Contains("Sorry But Build 0.2 Only Have Two Questions", Chat("hello", "Y", "C", "bad", "C", "N", "N"));
         }
 
         [Fact]
-        public void FollowOnBlockLeadsToGamesAndFamiliesAgain()
+        public void NotFineWithoutCGetsTheFollowOnBlockToGamesAndFamilies()
         {
-            string printed = Chat("hello", "Y", "C", "fine", "N", "C", "N", "C", "Y", "Y", "Bob");
+            string printed = Chat("hello", "Y", "C", "bad", "X", "C", "Y", "Y", "Bob");
             Assert.Contains("Okay You Will Be Fine If You Type C With Caplock", printed);
             Assert.Contains("Sorry But Questions Is Still In dev Proccess", printed);
             Assert.EndsWith(LastQuestion + Environment.NewLine, printed);

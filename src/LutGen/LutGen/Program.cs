@@ -117,7 +117,8 @@ namespace ChatBot___English_Build_0._2_
                                      }
                                }
                            }
-                        }
+                           else
+                           {
                        Console.WriteLine("Okay You Will Be Fine If You Type C With Caplock");
                            if(Console.ReadLine() == "C")
                               {
@@ -154,6 +155,8 @@ namespace ChatBot___English_Build_0._2_
                                             }
                                     }
                             }
+                           }
+                        }
                       }
               
                 }

@@ -23,9 +23,9 @@ namespace ChatBot___English_Build_0._2_.Tests
         [Fact]
         public void StartAsksForHelloBeforeAnyQuestion()
         {
-            string other = Chat("hi");
-            Assert.Contains("Type 'hello' To Start The App", other);
-            Assert.DoesNotContain("Bored", other);
+            string printed = Chat("hi");
+            Assert.Contains("Type 'hello' To Start The App", printed);
+            Assert.DoesNotContain("Bored", printed);
         }
 
         [Fact]
